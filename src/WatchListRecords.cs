@@ -34,10 +34,9 @@ public static class WatchList
 
                     var values = StringFunctions.ParseCommaDelimitedData(record);
 
-                    // A record with fewer than two fields throws here; the catch then stops
-                    // loading the remaining records.
+                    // A record with only a call gets an empty description.
                     vars.Call = values[0];
-                    vars.Description = values[1];
+                    vars.Description = values.Length > 1 ? values[1] : "";
 
                     WatchListRecords.WatchlistRecords.Add(vars);
                 }
