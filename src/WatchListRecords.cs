@@ -52,9 +52,9 @@ public static class WatchList
     public static string SearchWatchList(string Callsign)
     {
         // Match is exact and case-sensitive; the first duplicate call wins.
-        var xx = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign);
+        var match = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign);
 
-        if (xx != null) return xx.Description;
+        if (match != null) return match.Description;
 
         // Not found yields an empty string, not null.
         return "";
@@ -64,9 +64,9 @@ public static class WatchList
     {
         try
         {
-            var xx = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign);
+            var match = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign);
 
-            return xx != null;
+            return match != null;
         }
         catch
         {
