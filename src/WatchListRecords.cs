@@ -64,9 +64,7 @@ public static class WatchList
     {
         try
         {
-            var match = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign);
-
-            return match != null;
+            return WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign) != null;
         }
         catch
         {
